@@ -1,0 +1,80 @@
+using EvviFen.Common;
+using System;
+using System.Windows;
+using System.Windows.Documents;
+using System.Windows.Input;
+
+namespace EvviFen.View
+{
+    /// <summary>
+    /// Interaction logic for DiagnosticUtilityInstallerView.xaml
+    /// </summary>
+    public partial class DiagnosticUtilityInstallerView : Window
+    {
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public DiagnosticUtilityInstallerView()
+        {
+            string retWord1 = "";
+            string word1 = "";
+            string word2 = "";
+
+            InitializeComponent();
+
+            string clickNext = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_TO_INSTALL_CLICK_NEXT");
+            string[] arrClickNext = clickNext.Split(new string[] { EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT")}, StringSplitOptions.None);
+
+            retWord1 = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT");
+            word1 = arrClickNext[0];
+            word2 = arrClickNext[1];
+
+            ClickNextString.Inlines.Add(word1);
+            ClickNextString.Inlines.Add(new Run(retWord1){FontWeight = FontWeights.Bold});
+            ClickNextString.Inlines.Add(word2);
+        }
+        #endregion Constructor
+
+        #region Events
+
+        #region MouseLeftButtonDown
+        /// <summary>
+        /// Mouse button Down
+        /// </summary>
+        /// <param name="e"></param>
+        protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            base.OnMouseLeftButtonDown(e);
+            this.DragMove();
+        }
+        #endregion MouseLeftButtonDown
+
+        #region Next_Button_Click
+        /// <summary>
+        /// Next_Button_Click
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Next_Click(object sender, RoutedEventArgs e)
+        {
+            this.Hide();
+
+            if (GlobalMethodHandler.IsInternetConnected())
+            {
+                DownloadingProgressView downloadingProgressView = new DownloadingProgressView();
+                downloadingProgressView.Show();
+            }
+            else
+            {
+                NoInternetConnectionView noInternetConnectionView = new NoInternetConnectionView();
+                noInternetConnectionView.Show();
+            }
+
+            this.Close();
+        }
+        #endregion Next_Button_Click
+
+        #endregion Events
+    }
+}
