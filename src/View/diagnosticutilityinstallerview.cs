@@ -1,4 +1,5 @@
 using EvviFen.Common;
+using EvviFen.ViewModel;
 using System;
 using System.Windows;
 using System.Windows.Documents;
@@ -22,6 +23,7 @@ namespace EvviFen.View
             string word2 = "";
 
             InitializeComponent();
+            DataContext = new DiagnosticUtilityInstallerViewModel();
 
             string clickNext = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_TO_INSTALL_CLICK_NEXT");
             string[] arrClickNext = clickNext.Split(new string[] { EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT")}, StringSplitOptions.None);

@@ -1,4 +1,5 @@
 using EvviFen.Common;
+using EvviFen.ViewModel;
 using System.Windows;
 using System.Windows.Input;
 
@@ -16,6 +17,7 @@ namespace EvviFen.View
 		public NoInternetConnectionView()
 		{
 			this.InitializeComponent();
+			this.DataContext = new NoInternetConnectionViewModel();
 		}
         #endregion Constructor
 
