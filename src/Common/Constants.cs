@@ -1,44 +1,38 @@
 namespace EvviFen.Common
 {
     /// <summary>
-    /// Names, paths and addresses of the diagnostic utility (PSDr)
+    /// File name, install paths and download addresses of the utility (PSDr)
     /// </summary>
     public static class Constants
     {
-        #region PSDr_File_Name
         /// <summary>
-        /// File name of the downloaded utility in the temporary folder
+        /// Downloaded file
         /// </summary>
         public const string IXTALIO_EXE = "IXVEVOPSDr.exe";
-        #endregion PSDr_File_Name
 
-        #region PSDr_Installed_Paths
         /// <summary>
-        /// Utility unpacked under the SWSETUP folder, relative to the system drive's root
+        /// Under the system drive
         /// </summary>
         public const string IXTALIO_EXE_PATH_7ZIP = @"SWSETUP\IXVEVOPSDr\IXVEVOPSDr.exe";
 
         /// <summary>
-        /// Installed utility, appended to the 32-bit Program Files folder
+        /// Under ProgramFilesx86()
         /// </summary>
-        public const string IXTALIO_EXE_PATH_SOFTPAQ = @"\IXVEVO\IXVEVO Print and Scan Doctor\IXVEVOPSDr.exe";
+        public const string IXTALIO_EXE_PATH_SOFTPAQ = @"\IXVEVO\IXVEVO PSDr\IXVEVOPSDr.exe";
 
         /// <summary>
-        /// Utility installed from the package, appended to the 32-bit Program Files folder
+        /// Under ProgramFilesx86()
         /// </summary>
-        public const string IXTALIO_EXE_PATH_SOFTPAQ_PACKAGE = @"\IXVEVO\IXVEVO PSDr Package\IXVEVOPSDr.exe";
-        #endregion PSDr_Installed_Paths
+        public const string IXTALIO_EXE_PATH_SOFTPAQ_PACKAGE = @"\IXVEVO\PSDr Package\IXVEVOPSDr.exe";
 
-        #region PSDr_Download_URLs
         /// <summary>
-        /// Download address of the utility for Windows 7 and later
+        /// Windows 7 and later
         /// </summary>
         public const string IXTALIO_UPDATE_EXE_WIN7_LATER = "https://www.support.example/psdr/IXVEVOPSDr.exe";
 
         /// <summary>
-        /// Download address of the utility for Windows XP and Vista
+        /// Windows XP and Vista
         /// </summary>
-        public const string IXTALIO_UPDATE_EXE_XPV = "https://www.support.example/psdr/xpv/IXVEVOPSDr.exe";
-        #endregion PSDr_Download_URLs
+        public const string IXTALIO_UPDATE_EXE_XPV = "https://www.support.example/psdr/xp/IXVEVOPSDr.exe";
     }
 }

@@ -4,40 +4,28 @@ using System.Windows.Input;
 namespace EvviFen.Common
 {
     /// <summary>
-    /// Command that runs an action when it is executed
+    /// Command that runs an action
     /// </summary>
     public class RelayCommand : ICommand
     {
-        #region Private_Properties
         private readonly Action<object> _execute;
-        #endregion Private_Properties
 
-        #region Constructor
         /// <summary>
         /// Constructor
         /// </summary>
-        /// <param name="execute">Action to run</param>
         public RelayCommand(Action<object> execute)
         {
             _execute = execute;
         }
-        #endregion Constructor
-
-        #region ICommand_Members
-        /// <summary>
-        /// Raised when the command manager asks the commands to be checked again
-        /// </summary>
-        public event EventHandler CanExecuteChanged
-        {
-            add { CommandManager.RequerySuggested += value; }
-            remove { CommandManager.RequerySuggested -= value; }
-        }
 
         /// <summary>
-        /// The command can always run
+        /// Not raised
         /// </summary>
-        /// <param name="parameter"></param>
-        /// <returns>true</returns>
+        public event EventHandler CanExecuteChanged { add { } remove { } }
+
+        /// <summary>
+        /// Always true
+        /// </summary>
         public bool CanExecute(object parameter)
         {
             return true;
@@ -46,11 +34,9 @@ namespace EvviFen.Common
         /// <summary>
         /// Runs the action
         /// </summary>
-        /// <param name="parameter"></param>
         public void Execute(object parameter)
         {
             _execute(parameter);
         }
-        #endregion ICommand_Members
     }
 }

@@ -7,18 +7,14 @@ namespace EvviFen.Common
     /// </summary>
     public abstract class ViewModelBase : INotifyPropertyChanged
     {
-        #region PropertyChangedEventHandler
         /// <summary>
         /// Property changed event handler
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
-        #endregion PropertyChangedEventHandler
 
-        #region OnPropertyChanged
         /// <summary>
         /// Property changed notification
         /// </summary>
-        /// <param name="propertyName"></param>
         protected void OnPropertyChanged(string propertyName)
         {
             if (PropertyChanged != null)
@@ -26,6 +22,5 @@ namespace EvviFen.Common
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
-        #endregion OnPropertyChanged
     }
 }

@@ -11,7 +11,7 @@ namespace EvviFen.View
     {
         #region Constructor
         /// <summary>
-        /// Constructor; its view model starts the download
+        /// Constructor
         /// </summary>
         public DownloadingProgressView()
         {
@@ -20,20 +20,15 @@ namespace EvviFen.View
         }
         #endregion Constructor
 
-        #region Events
-
         #region MouseLeftButtonDown
         /// <summary>
         /// Mouse button Down
         /// </summary>
-        /// <param name="e"></param>
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
             base.OnMouseLeftButtonDown(e);
             this.DragMove();
         }
         #endregion MouseLeftButtonDown
-
-        #endregion Events
     }
 }
