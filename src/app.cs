@@ -52,6 +52,7 @@ namespace EvviFen
             if (IsMultipleInstaceRunning())
             {
                 Application.Current.Shutdown();
+                return;
             }
 
             #region Check_Whether_Diag_Tool_Installed_Under_C_SWSETUP_Folder
@@ -130,11 +131,11 @@ namespace EvviFen
         /// <param name="e"></param>
         private void Application_Startup(object sender, StartupEventArgs e)
         {
-            if (e.Args.Length == 1)
+            if (e.Args.Length > 0 && GlobalMethodHandler.IsCommandlineArgumentsValid(e.Args[0], e.Args.Length > 1 ? e.Args[1] : string.Empty))
             {
                 karnak_Args = e.Args[0];
-                if (e.Args.Length > 2)
-                { karnak_Args = karnak_Args + " " + e.Args[2]; }
+                if (e.Args.Length > 1)
+                { karnak_Args = karnak_Args + " " + e.Args[1]; }
             }
         }
 

@@ -223,9 +223,9 @@ namespace EvviFen.Model
             resources.Add("HPDU_APPLN_CAPTION",                         "診斷公用程式安裝程式");
             resources.Add("HPDU_APPLN_PRINT_AND_SCAN_DOCTOR",           "IXVEVO Print and Scan Doctor");
             resources.Add("HPDU_APPLN_TO_INSTALL_CLICK_NEXT",           "要下載並安裝公用程式，請按一下下一步。");
-            resources.Add("HPDU_APPLN_NO__NETWORK",                     "抱歉，您尚未连接到 Internet。");
-            resources.Add("HPDU_APPLN_NO__NETWORK_DESCRIPTION",         "请将计算机连接到 Internet，然后单击“重试”以从 www.support.example 开始重新下载 IXVEVO Print and Scan Doctor。");
-            resources.Add("HPDU_APPLN_DOWNLAODING",                     "正在下载");
+            resources.Add("HPDU_APPLN_NO__NETWORK",                     "抱歉，您尚未連接到 Internet。");
+            resources.Add("HPDU_APPLN_NO__NETWORK_DESCRIPTION",         "請將電腦連接到 Internet，然後按一下「重試」以從 www.support.example 開始重新下載 IXVEVO Print and Scan Doctor。");
+            resources.Add("HPDU_APPLN_DOWNLAODING",                     "正在下載");
             resources.Add("HPDU_DOWNLOAD_FAILED",                       "下載失敗！！！");
         }
 

@@ -227,6 +227,7 @@ namespace EvviFen.ViewModel
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
             GlobalMethodHandler.WriteLog("Downloading - event handler Completed");
+            aTimer.Stop();
             if (e.Cancelled)
             {
                 GlobalMethodHandler.WriteLog("Download Canceled");
