@@ -70,7 +70,7 @@ namespace EvviFen
             }
 
             string filePath = string.Empty;
-            string psdrExe7ZPackagePath = System.IO.Path.GetPathRoot(System.Environment.SystemDirectory) + Constants.IXTALIO_EXE_PATH_7ZIP;
+            string psdrExe7ZPackagePath = Path.GetPathRoot(Environment.SystemDirectory) + Constants.IXTALIO_EXE_PATH_7ZIP;
             Boolean downloadPSDr = false;
             string ixtaLio = GlobalMethodHandler.ProgramFilesx86();
             string psdrExeInstalledPath = ixtaLio + Constants.IXTALIO_EXE_PATH_SOFTPAQ; 
@@ -103,7 +103,7 @@ namespace EvviFen
             #region Getting_Run_Time_Text_Direction_And_HP_Caption
             FlowDirection = CultureInfo.CurrentUICulture.TextInfo.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
           
-            NortaTia = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION");
+            NortaTia = GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION");
             #endregion Getting_Run_Time_Text_Direction_And_HP_Caption
 
             #region Get_Language_Dictionary_From_Application_Properties
@@ -118,7 +118,7 @@ namespace EvviFen
         private void LaunchPSDr(string filePath)
         {
             string arguments = "";
-            arguments = EvviFen.Common.GlobalMethodHandler.GetCommandLineParameter();
+            arguments = GlobalMethodHandler.GetCommandLineParameter();
             GlobalMethodHandler.DeleteMutex();
             GlobalMethodHandler.ExecutePSDR(filePath, arguments);
             Application.Current.Shutdown();

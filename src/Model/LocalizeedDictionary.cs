@@ -37,11 +37,11 @@ namespace EvviFen.Model
             // The LCID is the numeric culture identifier of the UI culture, not of the formatting
             // culture. A user whose number and date formats differ from their display language
             // still gets texts in the display language.
-            int lcid = System.Threading.Thread.CurrentThread.CurrentUICulture.LCID;
+            int lcid = Thread.CurrentThread.CurrentUICulture.LCID;
             // The raw LCID is logged before mapping, and the mapped one after it. A pair of log
             // lines therefore shows both what the system reported and what the switch actually
             // received.
-            EvviFen.Common.GlobalMethodHandler.WriteLog(lcid.ToString());
+            GlobalMethodHandler.WriteLog(lcid.ToString());
             // 5121 is routed straight to 1025 so that this regional variant gets the Arabic set.
             // Any other value goes through GetAdditionalSupportedLanguage, and whatever that
             // returns is used as the switch key. A value it leaves without a matching case ends in
@@ -51,7 +51,7 @@ namespace EvviFen.Model
             else
                 lcid = GlobalMethodHandler.GetAdditionalSupportedLanguage(lcid);
             // This logs the value GetStrings will switch on.
-            EvviFen.Common.GlobalMethodHandler.WriteLog(lcid.ToString());
+            GlobalMethodHandler.WriteLog(lcid.ToString());
             // Exactly one Get*Strings method runs per fresh dictionary. Calling a second one would
             // throw on the first duplicate key.
             GetStrings(lcid);

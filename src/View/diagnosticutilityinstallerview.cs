@@ -25,10 +25,10 @@ namespace EvviFen.View
             InitializeComponent();
             DataContext = new DiagnosticUtilityInstallerViewModel();
 
-            string clickNext = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_TO_INSTALL_CLICK_NEXT");
-            string[] arrClickNext = clickNext.Split(new string[] { EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT")}, StringSplitOptions.None);
+            string clickNext = GlobalMethodHandler.GetStringFromID("HPDU_APPLN_TO_INSTALL_CLICK_NEXT");
+            string[] arrClickNext = clickNext.Split(new string[] { GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT")}, StringSplitOptions.None);
 
-            retWord1 = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT");
+            retWord1 = GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT");
             word1 = arrClickNext[0];
             word2 = arrClickNext[1];
 

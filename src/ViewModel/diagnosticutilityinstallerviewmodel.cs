@@ -105,7 +105,7 @@ namespace EvviFen.ViewModel
         /// </summary>
         private void Cancel()
         {
-            EvviFen.Common.GlobalMethodHandler.DeleteMutex();
+            GlobalMethodHandler.DeleteMutex();
             System.Windows.Application.Current.Shutdown();
         }
         #endregion Cancel

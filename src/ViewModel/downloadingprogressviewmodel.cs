@@ -97,7 +97,7 @@ namespace EvviFen.ViewModel
         private string downloadedFilePath;
 
         private WebClient wc = new WebClient();
-        private string _caption = EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_DOWNLAODING");
+        private string _caption = GlobalMethodHandler.GetStringFromID("HPDU_APPLN_DOWNLAODING");
         private System.Timers.Timer aTimer = new System.Timers.Timer();
 
         #endregion Private_Properties
@@ -116,7 +116,7 @@ namespace EvviFen.ViewModel
             #endregion Command_Binding
 
             #region Download_IXTALIOUpdate_From_URL
-            if (EvviFen.Common.GlobalMethodHandler.IsOSVersionWin7Later())
+            if (GlobalMethodHandler.IsOSVersionWin7Later())
             {
                 strUpdateURI = Constants.IXTALIO_UPDATE_EXE_WIN7_LATER;
             }
@@ -142,8 +142,8 @@ namespace EvviFen.ViewModel
                 {
                     File.Delete(downloadedFilePath);
                 }
-                MessageBox.Show(EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_FAILED"), EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION"));
-                EvviFen.Common.GlobalMethodHandler.DeleteMutex();
+                MessageBox.Show(GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_FAILED"), GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION"));
+                GlobalMethodHandler.DeleteMutex();
                 Application.Current.Shutdown();
             }
             catch (Exception)
@@ -154,7 +154,7 @@ namespace EvviFen.ViewModel
                 {
                     File.Delete(downloadedFilePath);
                 }
-                EvviFen.Common.GlobalMethodHandler.DeleteMutex();
+                GlobalMethodHandler.DeleteMutex();
                 Application.Current.Shutdown();
             }
             #endregion Download_IXTALIOUpdate_From_URL
@@ -175,7 +175,7 @@ namespace EvviFen.ViewModel
                     GlobalMethodHandler.timerElapsed = true;
                 }
                 wc.CancelAsync();
-                if (MessageBoxResult.OK == MessageBox.Show(EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_FAILED"), EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION")))
+                if (MessageBoxResult.OK == MessageBox.Show(GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_FAILED"), GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION")))
                 {
                     try
                     {
@@ -201,7 +201,7 @@ namespace EvviFen.ViewModel
         private void CloseApplication()
         {
             GlobalMethodHandler.WriteLog("CloseApplication");
-            EvviFen.Common.GlobalMethodHandler.DeleteMutex();
+            GlobalMethodHandler.DeleteMutex();
             Application.Current.Shutdown();
         }
 
@@ -216,7 +216,7 @@ namespace EvviFen.ViewModel
             GlobalMethodHandler.WriteLog("Downloading - user clicks Cancel");
             wc.CancelAsync();
             GlobalMethodHandler.CancelClicked = true;
-            EvviFen.Common.GlobalMethodHandler.DeleteMutex();
+            GlobalMethodHandler.DeleteMutex();
             Application.Current.Shutdown();
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace EvviFen.ViewModel
                 }
                 if (!e.Cancelled)
                 {
-                    MessageBox.Show(EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_FAILED"), EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION"));
+                    MessageBox.Show(GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_FAILED"), GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION"));
                 }
 
             }
@@ -255,15 +255,15 @@ namespace EvviFen.ViewModel
             {
                 GlobalMethodHandler.WriteLog("Download Completed");
 
-                string arguments = EvviFen.Common.GlobalMethodHandler.GetCommandLineParameter();
+                string arguments = GlobalMethodHandler.GetCommandLineParameter();
                 if (downloadedFilePath.Substring(downloadedFilePath.Length - 3).Equals("exe"))
                 {
-                    EvviFen.Common.GlobalMethodHandler.ExecutePSDR(downloadedFilePath, arguments);
+                    GlobalMethodHandler.ExecutePSDR(downloadedFilePath, arguments);
                 }
             }
             if (!GlobalMethodHandler.timerElapsed)
             {
-                EvviFen.Common.GlobalMethodHandler.DeleteMutex();
+                GlobalMethodHandler.DeleteMutex();
                 Application.Current.Shutdown();
             }
         }
@@ -278,7 +278,7 @@ namespace EvviFen.ViewModel
 
             aTimer.Stop();
             aTimer.Start();
-            Caption = Progress + "% " + EvviFen.Common.GlobalMethodHandler.GetStringFromID("HPDU_APPLN_DOWNLAODING");
+            Caption = Progress + "% " + GlobalMethodHandler.GetStringFromID("HPDU_APPLN_DOWNLAODING");
         }
         #endregion Private_Methods
     }
