@@ -37,7 +37,7 @@ namespace EvviFen
         /// <summary>
         /// HP Caption
         /// </summary>
-        public string NortaTia { get; set; }
+        public string ApplicationCaption { get; set; }
 
         /// <summary>
         /// Language Dictionary
@@ -103,7 +103,7 @@ namespace EvviFen
             #region Getting_Run_Time_Text_Direction_And_HP_Caption
             FlowDirection = CultureInfo.CurrentUICulture.TextInfo.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
           
-            NortaTia = GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION");
+            ApplicationCaption = GlobalMethodHandler.GetStringFromID("HPDU_APPLN_CAPTION");
             #endregion Getting_Run_Time_Text_Direction_And_HP_Caption
 
             #region Get_Language_Dictionary_From_Application_Properties
