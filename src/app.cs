@@ -71,18 +71,18 @@ namespace EvviFen
 
             string filePath = string.Empty;
             string psdrExe7ZPackagePath = Path.GetPathRoot(Environment.SystemDirectory) + Constants.IXTALIO_EXE_PATH_7ZIP;
-            Boolean downloadPSDr = false;
+            Boolean psdrExeFound = false;
             string ixtaLio = GlobalMethodHandler.ProgramFilesx86();
             string psdrExeInstalledPath = ixtaLio + Constants.IXTALIO_EXE_PATH_SOFTPAQ; 
             
             if (File.Exists(psdrExe7ZPackagePath))
             {
-                downloadPSDr = true;
+                psdrExeFound = true;
                 filePath = psdrExe7ZPackagePath;
             }
             else if (File.Exists(psdrExeInstalledPath))
             {
-                downloadPSDr = true;
+                psdrExeFound = true;
                 filePath = psdrExeInstalledPath;
             }
             else
@@ -90,11 +90,11 @@ namespace EvviFen
                 filePath = ixtaLio + Constants.IXTALIO_EXE_PATH_SOFTPAQ_PACKAGE;
                 if (File.Exists(filePath))
                 {
-                    downloadPSDr = true;
+                    psdrExeFound = true;
                 }
             }
 
-            if (downloadPSDr)
+            if (psdrExeFound)
             {
                 LaunchPSDr(filePath);
             }
