@@ -57,8 +57,7 @@ namespace EvviFen
 
             #region Check_Whether_Diag_Tool_Installed_Under_C_SWSETUP_Folder
             
-            string[] arguments;
-            arguments = Environment.GetCommandLineArgs();
+            string[] arguments = Environment.GetCommandLineArgs();
             if (arguments.Length > 1)
             {
                 if (GlobalMethodHandler.IsCommandlineArgumentsValid(arguments[1], arguments.Length > 2 ? arguments[2] : string.Empty))
@@ -117,8 +116,7 @@ namespace EvviFen
         /// <param name="filePath"></param>
         private void LaunchPSDr(string filePath)
         {
-            string arguments = "";
-            arguments = GlobalMethodHandler.GetCommandLineParameter();
+            string arguments = GlobalMethodHandler.GetCommandLineParameter();
             GlobalMethodHandler.DeleteMutex();
             GlobalMethodHandler.ExecutePSDR(filePath, arguments);
             Application.Current.Shutdown();
@@ -152,8 +150,7 @@ namespace EvviFen
             
             if (GlobalMethodHandler.CancelClicked || GlobalMethodHandler.timerElapsed)
             {
-                string fileName = Constants.IXTALIO_EXE;
-                string filePath = Path.GetFullPath(Path.GetTempPath()) + "\\" + fileName;
+                string filePath = Path.GetFullPath(Path.GetTempPath()) + "\\" + Constants.IXTALIO_EXE;
                 try
                 {
                     if (File.Exists(filePath))

@@ -18,23 +18,15 @@ namespace EvviFen.View
         /// </summary>
         public DiagnosticUtilityInstallerView()
         {
-            string retWord1 = "";
-            string word1 = "";
-            string word2 = "";
-
             InitializeComponent();
             DataContext = new DiagnosticUtilityInstallerViewModel();
 
             string clickNext = GlobalMethodHandler.GetStringFromID("HPDU_APPLN_TO_INSTALL_CLICK_NEXT");
             string[] arrClickNext = clickNext.Split(new string[] { GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT")}, StringSplitOptions.None);
 
-            retWord1 = GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT");
-            word1 = arrClickNext[0];
-            word2 = arrClickNext[1];
-
-            ClickNextString.Inlines.Add(word1);
-            ClickNextString.Inlines.Add(new Run(retWord1){FontWeight = FontWeights.Bold});
-            ClickNextString.Inlines.Add(word2);
+            ClickNextString.Inlines.Add(arrClickNext[0]);
+            ClickNextString.Inlines.Add(new Run(GlobalMethodHandler.GetStringFromID("HPDU_DOWNLOAD_CLICK_NEXT")){FontWeight = FontWeights.Bold});
+            ClickNextString.Inlines.Add(arrClickNext[1]);
         }
         #endregion Constructor
 

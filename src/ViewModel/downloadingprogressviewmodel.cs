@@ -124,8 +124,7 @@ namespace EvviFen.ViewModel
             {
                 strUpdateURI = Constants.IXTALIO_UPDATE_EXE_XPV;
             }
-            string fileName = Constants.IXTALIO_EXE;
-            downloadedFilePath = Path.GetFullPath(Path.GetTempPath()) + "\\" + fileName;
+            downloadedFilePath = Path.GetFullPath(Path.GetTempPath()) + "\\" + Constants.IXTALIO_EXE;
             try
             {
                 GlobalMethodHandler.WriteLog("Starts downloading" + downloadedFilePath);
@@ -179,15 +178,12 @@ namespace EvviFen.ViewModel
                 {
                     try
                     {
-                        CloseApplicationDelegate dlg = new CloseApplicationDelegate(CloseApplication);
-                        Application.Current.Dispatcher.Invoke(dlg, System.Windows.Threading.DispatcherPriority.Background);
+                        Application.Current.Dispatcher.Invoke(new CloseApplicationDelegate(CloseApplication), System.Windows.Threading.DispatcherPriority.Background);
 
 
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        string str = ex.Message;
-
                     }
                 }
             });
